@@ -1,0 +1,17 @@
+using System;
+
+using UnityEngine;
+
+using ProtoBuf;
+
+using Belsavel.Core.Protobuf;
+
+namespace Belsavel.Game.Bingo
+{
+	/// <summary>
+	/// Standalone list message holding SpecialTileMessage entries.
+	/// </summary>
+	[Serializable]
+	[ProtoContractTemplate]
+	public class SpecialTileListMessage : ProtobufList<SpecialTileMessage> { }
+}

@@ -1,0 +1,18 @@
+using System;
+
+using UnityEngine;
+
+using ProtoBuf;
+
+using Belsavel.Core.Protobuf;
+using Belsavel.Game.Rooms.Message;
+
+namespace Belsavel.Game.RoomMastery
+{
+	/// <summary>
+	/// Standalone list message with one UserRoomMasteryMessage per room.
+	/// </summary>
+	[Serializable]
+	[ProtoContractTemplate]
+	public class UserRoomMasteryListMessage : ProtobufList<UserRoomMasteryMessage> { }
+}
