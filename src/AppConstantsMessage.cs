@@ -4,12 +4,9 @@ namespace Belsavel.Game
     using Belsavel.Core;
     using Belsavel.Core.AppConstants;
     using Belsavel.Core.GameContext;
-    using Belsavel.Core.LimitedTimeEvents;
-    using Belsavel.Core.Newagent;
     using Belsavel.Core.Protobuf;
     using Belsavel.Game.Bingo;
     using Belsavel.Game.Collectibles;
-    using Belsavel.Game.Quest;
     using Belsavel.Game.Social.ChangeEvent;
     using Belsavel.Game.Social.Message;
     using Belsavel.LimitedTimeEvents;

@@ -4,10 +4,7 @@ namespace Belsavel.Game
     using Belsavel.Core;
     using Belsavel.Core.GameContext;
     using Belsavel.Core.Protobuf;
-    using Belsavel.Game.ChangeableUserData;
-    using Belsavel.Game.ChangeableUserData.ChangeEvents;
     using Belsavel.Game.CurrencyShop.ChangeEvents;
-    using Belsavel.Game.Notifications;
 
     /// <summary>
     /// Per-user data extending the shared UserInfoMessage with this game's settings.

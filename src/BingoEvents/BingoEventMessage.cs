@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Belsavel.Core;
-using Belsavel.Core.LimitedTimeEvents;
 using Belsavel.Core.Protobuf;
 using Belsavel.Game.Bingo;
 using Belsavel.LimitedTimeEvents;

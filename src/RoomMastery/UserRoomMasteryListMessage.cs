@@ -5,7 +5,6 @@ using UnityEngine;
 using ProtoBuf;
 
 using Belsavel.Core.Protobuf;
-using Belsavel.Game.Rooms.Message;
 
 namespace Belsavel.Game.RoomMastery
 {

@@ -5,8 +5,6 @@ using UnityEngine;
 using ProtoBuf;
 
 using Belsavel.Core.Protobuf;
-using Belsavel.Core.Protobuf.Common;
-using Belsavel.Game.Tournament.Message;
 
 namespace Belsavel.Game.Tournament
 {

@@ -6,8 +6,6 @@ using UnityEngine;
 using ProtoBuf;
 
 using Belsavel.Core.Protobuf;
-using Belsavel.Core.Protobuf.Common;
-using Belsavel.Game.Items.Message;
 
 namespace Belsavel.Game.Tournament
 {

@@ -3,7 +3,6 @@ namespace Belsavel.Game.Social.Message
     using Belsavel.Game.Collectibles;
     using ProtoBuf;
     using Belsavel.Core;
-    using Belsavel.Core.Collections;
     using Belsavel.Core.Protobuf;
 
     /// <summary>

@@ -1,0 +1,5 @@
+namespace Belsavel.Core.Protobuf
+{
+    [ProtoContractTemplate]
+    public class IntToFloatDictionaryMessage : ProtobufDictionary<int, float> { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.Core.Protobuf
+{
+    [ProtoContractTemplate]
+    public class IntToStringDictionaryMessage : ProtobufDictionary<int, string> { }
+}
