@@ -32,8 +32,8 @@ namespace Belsavel.Game.API
         public GenerateAndStartBingoFlashTournamentGameMessage() {}
 
         /// <summary>
-        /// The roomId argument goes only into the nested request. The outer roomId field (member 7)
-        /// keeps its default of 0.
+        /// The roomId argument goes into the outer roomId field (member 7) and into the nested
+        /// request, which keeps its own copy.
         /// </summary>
         public GenerateAndStartBingoFlashTournamentGameMessage (int eventId, int bracketId, int matchId, int roundId, int roomId, int cardCount, int autoDaubCardCount, GameCurrencyAmountGroupMessage cost, GameCurrencyAmountGroupMessage clientCurrency)
         {
@@ -43,6 +43,7 @@ namespace Belsavel.Game.API
             this.bracketId = bracketId;
             this.matchId = matchId;
             this.roundId = roundId;
+            this.roomId = roomId;
             // energyBetPerCard is always 0 for flash tournament games.
             generateGameRequest = new GenerateAndStartBingoGameMessage(roomId, cardCount, autoDaubCardCount, cost, clientCurrency, 0);
         }

@@ -69,12 +69,8 @@ namespace Belsavel.Game.ChangeEvents
             this.numberBingos = numberBingos;
             this.bonusDaubByType = new IntToIntDictionaryMessage(bonusDaubByType);
             this.bingoWinPatternList = new IntToIntDictionaryMessage(bingoWinPatternList);
-            // The argument named by ball-called count goes into bingoWinRankList. Keep this
-            // pairing to match the parameter order the callers use.
-            this.bingoWinRankList = bingoByBallCalledCountList.ToArray();
-            // The argument named by rank count goes into bingosByBallIndexList, crossed with the
-            // line above.
-            this.bingosByBallIndexList = bingoByRankCountList.ToArray();
+            this.bingoWinRankList = bingoByRankCountList.ToArray();
+            this.bingosByBallIndexList = bingoByBallCalledCountList.ToArray();
         }
     }
 }
