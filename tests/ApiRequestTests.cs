@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Belsavel.Core.API;
-using Belsavel.Currency;
 using Belsavel.Game.API;
 using ProtoBuf;
 using Xunit;
@@ -19,22 +18,15 @@ namespace Belsavel.Game.Tests
             public RequestMessage requestMessage;
         }
 
-        private static GameCurrencyAmountGroupMessage Coins(int amount)
-        {
-            GameCurrencyAmountGroupMessage group = new GameCurrencyAmountGroupMessage();
-            group.currencyAmounts[1] = amount;
-            return group;
-        }
-
         [Fact]
         public void EveryRequestCarriesItsApiNameAndCtInField1()
         {
             Dictionary<object, string> requests = new Dictionary<object, string>
             {
-                { new EnterFlashTournamentMessage(4, 5, 6, Coins(10)), "enterFlashTournament" },
-                { new GenerateAndStartBingoGameMessage(4, 2, 1, Coins(10), Coins(90), 3), "generateAndStartBingoGame" },
-                { new GenerateAndStartBingoTournamentGameMessage(1, 2, 3, 4, 2, 1, Coins(10), Coins(90), 3), "generateAndStartBingoTournamentGame" },
-                { new GenerateAndStartBingoFlashTournamentGameMessage(1, 2, 3, 4, 5, 2, 1, Coins(10), Coins(90)), "generateAndStartBingoFlashTournamentGame" },
+                { new EnterFlashTournamentMessage(4, 5, 6, Wire.Coins(10)), "enterFlashTournament" },
+                { new GenerateAndStartBingoGameMessage(4, 2, 1, Wire.Coins(10), Wire.Coins(90), 3), "generateAndStartBingoGame" },
+                { new GenerateAndStartBingoTournamentGameMessage(1, 2, 3, 4, 2, 1, Wire.Coins(10), Wire.Coins(90), 3), "generateAndStartBingoTournamentGame" },
+                { new GenerateAndStartBingoFlashTournamentGameMessage(1, 2, 3, 4, 5, 2, 1, Wire.Coins(10), Wire.Coins(90)), "generateAndStartBingoFlashTournamentGame" },
                 { new GetFlashTournamentLeaderboardMessage(8), "getFlashTournamentLeaderboard" },
                 { new GetTournamentLeaderboardsMessage(8), "getTournamentLeaderboards" },
                 { new SetTournamentUserNameMessage("ann"), "setTournamentUserName" },
@@ -49,12 +41,12 @@ namespace Belsavel.Game.Tests
         }
 
         [Fact]
-        public void TournamentStartsNestTheGameRequestWithItsOwnName()
+        public void TournamentStartsNestTheGameRequestAndOnlyTheRegularOneForwardsEnergyBetPerCard()
         {
             GenerateAndStartBingoTournamentGameMessage regular = Wire.Decode<GenerateAndStartBingoTournamentGameMessage>(
-                Wire.Encode(new GenerateAndStartBingoTournamentGameMessage(1, 2, 3, 44, 2, 1, Coins(10), Coins(90), 3)));
+                Wire.Encode(new GenerateAndStartBingoTournamentGameMessage(1, 2, 3, 44, 2, 1, Wire.Coins(10), Wire.Coins(90), 3)));
             GenerateAndStartBingoFlashTournamentGameMessage flash = Wire.Decode<GenerateAndStartBingoFlashTournamentGameMessage>(
-                Wire.Encode(new GenerateAndStartBingoFlashTournamentGameMessage(1, 2, 3, 4, 55, 2, 1, Coins(10), Coins(90))));
+                Wire.Encode(new GenerateAndStartBingoFlashTournamentGameMessage(1, 2, 3, 4, 55, 2, 1, Wire.Coins(10), Wire.Coins(90))));
 
             Assert.Equal("generateAndStartBingoTournamentGame", regular.RequestMessage.apiName);
             Assert.Equal("generateAndStartBingoGame", regular.generateGameRequest.RequestMessage.apiName);
@@ -63,16 +55,6 @@ namespace Belsavel.Game.Tests
             Assert.Equal(55, flash.generateGameRequest.roomId);
             Assert.Equal(90, regular.generateGameRequest.clientCurrency.currencyAmounts[1]);
             Assert.True(regular.generateGameRequest.allowFreeRetry);
-        }
-
-        [Fact]
-        public void OnlyTheRegularTournamentForwardsEnergyBetPerCard()
-        {
-            GenerateAndStartBingoTournamentGameMessage regular = Wire.Decode<GenerateAndStartBingoTournamentGameMessage>(
-                Wire.Encode(new GenerateAndStartBingoTournamentGameMessage(1, 2, 3, 4, 2, 1, Coins(10), Coins(90), 3)));
-            GenerateAndStartBingoFlashTournamentGameMessage flash = Wire.Decode<GenerateAndStartBingoFlashTournamentGameMessage>(
-                Wire.Encode(new GenerateAndStartBingoFlashTournamentGameMessage(1, 2, 3, 4, 5, 2, 1, Coins(10), Coins(90))));
-
             Assert.Equal(3, regular.generateGameRequest.energyBetPerCard);
             Assert.Equal(0, flash.generateGameRequest.energyBetPerCard);
         }
@@ -81,7 +63,7 @@ namespace Belsavel.Game.Tests
         public void FlashTournamentStartSendsEveryOuterField()
         {
             GenerateAndStartBingoFlashTournamentGameMessage flash = Wire.Decode<GenerateAndStartBingoFlashTournamentGameMessage>(
-                Wire.Encode(new GenerateAndStartBingoFlashTournamentGameMessage(11, 12, 13, 14, 15, 2, 1, Coins(10), Coins(90))));
+                Wire.Encode(new GenerateAndStartBingoFlashTournamentGameMessage(11, 12, 13, 14, 15, 2, 1, Wire.Coins(10), Wire.Coins(90))));
 
             Assert.Equal(new[] { 11, 12, 13, 14, 15 }, new[] { flash.eventId, flash.bracketId, flash.matchId, flash.roundId, flash.roomId });
         }

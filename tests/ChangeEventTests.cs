@@ -10,18 +10,11 @@ namespace Belsavel.Game.Tests
 {
     public class ChangeEventTests
     {
-        private static GameCurrencyAmountGroupMessage Coins(int amount)
-        {
-            GameCurrencyAmountGroupMessage group = new GameCurrencyAmountGroupMessage();
-            group.currencyAmounts[1] = amount;
-            return group;
-        }
-
         [Fact]
         public void ChangeEventTravelsWithItsEnvelope()
         {
             BuyPowerUpPackageChangeEventMessage change = new BuyPowerUpPackageChangeEventMessage(
-                7, "h1", new Dictionary<int, int> { { 3, 2 }, { 4, 1 } }, Coins(50));
+                7, "h1", new Dictionary<int, int> { { 3, 2 }, { 4, 1 } }, Wire.Coins(50));
             change.ChangeEventMessage.time = 1700000000;
 
             BuyPowerUpPackageChangeEventMessage sent = Wire.Decode<BuyPowerUpPackageChangeEventMessage>(Wire.Encode(change));
@@ -37,9 +30,9 @@ namespace Belsavel.Game.Tests
         public void SetRewardsStampsTheEnvelopeTimeAndTheRewards()
         {
             CollectTournamentRewardChangeEventMessage regular = new CollectTournamentRewardChangeEventMessage(21);
-            regular.SetRewards(Coins(300), new Dictionary<int, int> { { 5, 2 } }, 1234);
+            regular.SetRewards(Wire.Coins(300), new Dictionary<int, int> { { 5, 2 } }, 1234);
             CollectFlashTournamentRewardChangeEventMessage flash = new CollectFlashTournamentRewardChangeEventMessage(22);
-            flash.SetRewards(Coins(400), new Dictionary<int, int> { { 6, 3 } }, 5678);
+            flash.SetRewards(Wire.Coins(400), new Dictionary<int, int> { { 6, 3 } }, 5678);
 
             CollectTournamentRewardChangeEventMessage sentRegular = Wire.Decode<CollectTournamentRewardChangeEventMessage>(Wire.Encode(regular));
             CollectFlashTournamentRewardChangeEventMessage sentFlash = Wire.Decode<CollectFlashTournamentRewardChangeEventMessage>(Wire.Encode(flash));
@@ -57,7 +50,7 @@ namespace Belsavel.Game.Tests
         [Fact]
         public void ClaimDailyBonusKeepsACopyOfTheCallersReward()
         {
-            GameCurrencyAmountGroupMessage reward = Coins(100);
+            GameCurrencyAmountGroupMessage reward = Wire.Coins(100);
             ClaimDailyBonusChangeEventMessage claim = new ClaimDailyBonusChangeEventMessage(reward);
             reward.currencyAmounts[1] = 999;
             reward.currencyAmounts[2] = 5;
@@ -71,7 +64,7 @@ namespace Belsavel.Game.Tests
         public void CompleteBingoGameSendsRankCountsAndBallCalledCountsInTheirOwnLists()
         {
             CompleteBingoGameChangeEventMessage complete = new CompleteBingoGameChangeEventMessage(
-                3, 40, Coins(20), new PowerUpUseListMessage(), 4, 30, 2, 1, 2,
+                3, 40, Wire.Coins(20), new PowerUpUseListMessage(), 4, 30, 2, 1, 2,
                 new Dictionary<int, int> { { 1, 6 } }, new Dictionary<int, int> { { 9, 1 } },
                 new List<int> { 17, 23 }, new List<int> { 1, 4 });
 

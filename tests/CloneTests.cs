@@ -1,4 +1,3 @@
-using Belsavel.Currency;
 using Belsavel.Game.BingoEvents;
 using Belsavel.Game.Collectibles;
 using Belsavel.Game.MysteryChest;
@@ -9,13 +8,6 @@ namespace Belsavel.Game.Tests
 {
     public class CloneTests
     {
-        private static GameCurrencyAmountGroupMessage Coins(int amount)
-        {
-            GameCurrencyAmountGroupMessage group = new GameCurrencyAmountGroupMessage();
-            group.currencyAmounts[1] = amount;
-            return group;
-        }
-
         [Fact]
         public void ChestRewardCloneCanChangeWithoutTouchingTheOriginal()
         {
@@ -24,7 +16,7 @@ namespace Belsavel.Game.Tests
             eventRewards.payoutsEarned = new[] { "star" };
             MysteryChestPayoutRewardMessage original = new MysteryChestPayoutRewardMessage();
             original.rewardedPowerUps = new[] { new PowerUpQuantityMessage(2, 3) };
-            original.rewardedCurrencyGroupMessage = Coins(70);
+            original.rewardedCurrencyGroupMessage = Wire.Coins(70);
             original.rewardedExperience = 15;
             original.rewardedCollectibleQuantity = 1;
             original.rewardedCollectibleIds = new[] { 11 };
@@ -46,7 +38,7 @@ namespace Belsavel.Game.Tests
         {
             CollectionRewardMessage original = new CollectionRewardMessage();
             original.roomId = 4;
-            original.currencyRewardAmountGroup = Coins(25);
+            original.currencyRewardAmountGroup = Wire.Coins(25);
             original.rewardedPowerUpQuantities = new[] { new PowerUpQuantityMessage(1, 2) };
             original.isDailyReward = true;
             byte[] before = Wire.Encode(original);

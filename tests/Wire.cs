@@ -1,5 +1,6 @@
 using System.IO;
 using Belsavel.Core.Protobuf;
+using Belsavel.Currency;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -26,6 +27,13 @@ namespace Belsavel.Game.Tests
         public static T Decode<T>(byte[] bytes)
         {
             return Serializer.Deserialize<T>(new MemoryStream(bytes));
+        }
+
+        public static GameCurrencyAmountGroupMessage Coins(int amount)
+        {
+            GameCurrencyAmountGroupMessage group = new GameCurrencyAmountGroupMessage();
+            group.currencyAmounts[1] = amount;
+            return group;
         }
     }
 }
