@@ -72,6 +72,15 @@ namespace Belsavel.Game.Tests
 
             Assert.Equal(new[] { 1, 4 }, sent.bingoWinRankList);
             Assert.Equal(new[] { 17, 23 }, sent.bingosByBallIndexList);
+
+            CompleteTournamentRoundChangeEventMessage round = new CompleteTournamentRoundChangeEventMessage(
+                21, 1, 2, 900, 0, 3, 40, Wire.Coins(20), new PowerUpUseListMessage(), 4, 30, 2, 1, 2,
+                new Dictionary<int, int>(), new Dictionary<int, int>(), new List<int> { 17, 23 }, new List<int> { 1, 4 });
+
+            CompleteTournamentRoundChangeEventMessage sentRound = Wire.Decode<CompleteTournamentRoundChangeEventMessage>(Wire.Encode(round));
+
+            Assert.Equal(new[] { 1, 4 }, sentRound.completeGameMessage.bingoWinRankList);
+            Assert.Equal(new[] { 17, 23 }, sentRound.completeGameMessage.bingosByBallIndexList);
         }
     }
 }
